@@ -1,3 +1,6 @@
+/*
+ * Tests the registration.
+ */
 using System.Collections.Generic;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
